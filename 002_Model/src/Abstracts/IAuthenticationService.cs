@@ -1,0 +1,31 @@
+using Model;
+using System.Net.Http.Headers;
+
+
+namespace Abstracts
+{
+    /// <summary>
+    /// Obtains access tokens, from login values or from an earlier token's refresh token.
+    /// </summary>
+    public interface IAuthenticationService
+    {
+
+        /// <summary>
+        /// firmNr is passed as a string here, though the configuration stores it as an int.
+        /// </summary>
+        AccesToken RequestAccesToken(
+            string url,
+            string userName,
+            string password,
+            string firmNr
+        );
+
+        AccesToken RequestAccesToken(
+           Client client
+        );
+
+        AccesToken RequestAccesTokenWithRefreshToken(
+            AccesToken acccesToken
+        );
+    }
+}

@@ -1,0 +1,55 @@
+using Model;
+using Model.Dtos;
+using Utils;
+namespace Controller;
+
+ /// <summary>
+ /// Same pattern as the other controllers: one shared client, the URL reported first, then a GET or
+ /// a JSON POST.
+ /// </summary>
+ public class ProjectController
+{
+    public delegate void UrlEventHandler(object source, string args);
+
+    public event UrlEventHandler urlEvents;
+
+    public void SendUrl(string url)
+    {
+        // Throws NullReferenceException when no handler is subscribed.
+        urlEvents(this, url);
+    }
+
+    public string GetProject()
+    {
+        string accessToken;
+        Client client = ClientStatic.getClient();
+        accessToken = client.GetAccesToken().GetToken(); 
+        var builder = new UriBuilder(client.GetUrl());
+        builder.Path = "/api/v1/projects/1";
+        builder.Query = "expandlevel=simple";
+        var url = builder.ToString();
+        SendUrl(url);
+        var response = Request.HttpRequest(HttpMethod.Get, url, accessToken);
+        return response;
+    }
+
+    public string SetProject()
+    {
+        string accessToken;
+        Client client = ClientStatic.getClient();
+        accessToken = client.GetAccesToken().GetToken();
+        var builder = new UriBuilder(client.GetUrl());
+        builder.Path = "/api/v1/projects";
+        var url = builder.ToString();
+        SendUrl(url);
+        var project = new ProjectDto();
+        project.Code = "PROJ001";
+        // The start comes from the local clock on every run, while the end is fixed; once the
+        // clock passes the end date the project starts after it ends.
+        project.BegindeDate = DateTime.Now;
+        project.EndDate = new DateTime(2022, 12, 1);
+        string json = Newtonsoft.Json.JsonConvert.SerializeObject(project);
+        var response = Request.HttpRequestWithBody(HttpMethod.Post, url, accessToken, json);
+        return response;
+    }
+}

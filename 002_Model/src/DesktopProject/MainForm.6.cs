@@ -1,0 +1,7 @@
+using System.Windows.Forms;
+
+namespace DesktopProject;
+
+public partial class MainForm : Form
+{
+}

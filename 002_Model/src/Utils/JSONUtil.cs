@@ -1,0 +1,93 @@
+namespace Utils;
+
+using System.Numerics;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+
+public class JsonUtil
+{
+    /// <summary>
+    /// Recursive walk that rebuilds a JToken as plain dictionaries and lists. Objects come back as
+    /// a one-element list, arrays as a list of per-element results, and scalars return null after
+    /// writing their string value into toBuild under lastAdded.
+    /// </summary>
+    public static List<Dictionary<string, object>> IterateAndRemove(
+    dynamic variable,
+    Dictionary<string, object> toBuild,
+    string lastAdded,
+    string toRemove
+    )
+    {
+        Dictionary<string, object> tt = new Dictionary<string, object>();
+        List<Dictionary<string, object>> ss = new List<Dictionary<string, object>>();
+        if (variable.GetType() == typeof(JObject)) // Obje tipi
+        {
+            // loops through the object
+            dynamic? test = JsonConvert.DeserializeObject(JsonConvert.SerializeObject(variable));
+
+            // Iterates a serialize/deserialize copy, so removing from variable inside the loop
+            // does not change the collection being enumerated.
+            foreach (dynamic element in test)
+            {
+                if (element.Name.ToString() == toRemove)
+                {
+                    Console.WriteLine("EŞLEŞME VAR !!!!!");
+                    variable.Remove("Meta");
+                }
+                else
+                {
+
+
+                    // The key is added with null first so a scalar child can fill it in through
+                    // toBuild; a duplicate key would make Add throw.
+                    tt.Add(element.Name.ToString(), null);
+                    List<Dictionary<string, object>> status = IterateAndRemove(element.Value, tt, element.Name.ToString(), toRemove);
+
+                    if (status != null)
+                    {
+                        // A single-element result is stored unwrapped, so a one-item array and a
+                        // nested object look the same.
+                        if (status.Count == 1)
+                        {
+                            tt[element.Name.ToString()] = status.ElementAt(0);
+                        }
+                        else
+                        {
+                            tt[element.Name.ToString()] = status;
+                        }
+
+                        Console.WriteLine("MAPE EKLENDİ");
+                        Console.WriteLine(string.Join(", ", tt.Select(pair => $"{pair.Key} => {pair.Value}")));
+                    }
+                }
+            }
+
+
+        }
+        else if (variable.GetType() == typeof(JArray))
+        {
+            Console.WriteLine("type is Array");
+            
+            // The placeholder key is dropped before the elements are walked.
+            toBuild.Remove(lastAdded);
+
+            foreach (dynamic element in variable)
+            {
+                List<Dictionary<string, object>>? ret = IterateAndRemove(element, toBuild, lastAdded, toRemove);
+                // Each element's result is taken at index zero, so an element that returns null
+                // makes this throw.
+                ss.Add(ret.ElementAt(0));
+                Console.WriteLine("--------!!!!!!!!!!!!!!!!!!!!!!!!!!!--------------");
+            }
+            return ss;
+        }
+        else if (variable.GetType() == typeof(JValue))
+        {
+            Console.WriteLine("type is Variable, value: " + variable.ToString());
+            toBuild[lastAdded] = variable.ToString();
+            return null;
+        }
+        ss.Add(tt);
+        return ss;
+    }
+}

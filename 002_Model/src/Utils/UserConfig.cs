@@ -1,0 +1,72 @@
+using Config;
+using System;
+using System.Configuration;
+
+namespace Utils
+{
+    public static class UserConfig
+    {
+        /// <summary>
+        /// Stores the credentials in a section of the executable's own config file. Only
+        /// ConfigurationErrorsException is caught; any other failure propagates.
+        /// </summary>
+        public static void WriteUser(string name, string password, string url, string id, string key, int firmNo)
+        {
+            try
+            {
+                UserInformationSection userSettings = new UserInformationSection();
+                userSettings.Url = url;
+                userSettings.UserName = name;
+                userSettings.Password = password;
+                userSettings.ClientId = id;
+                userSettings.ClientSecret = key;
+                userSettings.FirmNo = firmNo;
+
+                /* read the configuration file */
+                var configFile = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None);
+
+                /* check the configuration file section that contains the "UserInformationSection" */
+                if (configFile.Sections["UserInformationSection"] == null)
+                {
+                    /* Create the section in the configuration file */
+                    configFile.Sections.Add("UserInformationSection", userSettings);
+                }
+
+                /* referesh section and save */
+                userSettings.SectionInformation.ForceSave = true;
+                // ForceSave with Full mode writes the section and every property even when the
+                // values look unchanged.
+                configFile.Save(ConfigurationSaveMode.Full);
+            }
+            catch (ConfigurationErrorsException cex)
+            {
+                Console.WriteLine("CreateConfigurationFile: {0}", cex.ToString());
+            }
+        }
+
+        /// <summary>
+        /// Returns null on a configuration error. A missing section throws a plain Exception that
+        /// is not caught here.
+        /// </summary>
+        public static UserInformationSection GetUserInformations()
+        {
+            try
+            {
+                var configFile = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None);
+
+                UserInformationSection userInfo = configFile.GetSection("UserInformationSection") as UserInformationSection;
+
+                if (userInfo == null)
+                {
+                    throw new Exception();
+                }
+
+                return userInfo;
+            }
+            catch (ConfigurationErrorsException cex)
+            {
+                return null;
+            }
+        }
+    }
+}

@@ -17,7 +17,9 @@ namespace Abstracts
             string url,
             string userName,
             string password,
-            string firmNr
+            string firmNr,
+            string clientId,
+            string clientSecret
         );
 
         AccesToken RequestAccesToken(
@@ -25,7 +27,8 @@ namespace Abstracts
         );
 
         AccesToken RequestAccesTokenWithRefreshToken(
-            AccesToken acccesToken
+            string url,
+            string refreshToken
         );
     }
 }

@@ -75,8 +75,8 @@ class AuthenticationController
         try
         {
             var urlString = url;
-            var urlSplitProtocol = urlString.Split("://");
-            var urlsplitIpPort = urlSplitProtocol[1].Split(":");
+            var urlSplitProtocol = urlString.Split(new[] { "://" }, StringSplitOptions.None);
+            var urlsplitIpPort = urlSplitProtocol[1].Split(':');
 
             var urlBuilder = new Model.Builders.RestUrlBuilder();
             urlBuilder.SetProtocol(urlSplitProtocol[0]);

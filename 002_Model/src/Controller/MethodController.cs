@@ -2,7 +2,6 @@ using System;
 using System.Net.Http;
 using Model;
 using Model.Dtos;
-using Model.Struct;
 using Newtonsoft.Json;
 using UnityObjects;
 using Utils;

@@ -4,7 +4,6 @@ using Model.Dtos;
 using Newtonsoft.Json;
 using UnityObjects;
 using Utils;
-using ProdOrderLine = Model.Dtos.Others.ProdOrderLine;
 
 namespace Controller;
 

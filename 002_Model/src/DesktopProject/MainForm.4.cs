@@ -5,9 +5,9 @@ using Newtonsoft.Json.Serialization;
 using System;
 using System.Security.Policy;
 using System.Windows.Forms;
-using DesktopProject.Model.Dtos;
-using DesktopProject.Model;
-using DesktopProject.Controller;
+using Model.Dtos;
+using Model;
+using Controller;
 namespace DesktopProject
 {
     public partial class MainForm : Form

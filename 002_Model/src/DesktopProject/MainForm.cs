@@ -5,7 +5,6 @@ using System.ComponentModel;
 using System.Web;
 using System.Windows.Forms;
 using Model;
-using Controller.Dto;
 using Utils;
 using Newtonsoft.Json;
 using Model.Dtos;

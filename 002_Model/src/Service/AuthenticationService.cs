@@ -66,6 +66,15 @@ namespace Service
         }
 
         /// <summary>
+        /// The client requests and keeps its own token; this hands that token back.
+        /// </summary>
+        public AccesToken RequestAccesToken(Client client)
+        {
+            client.setAccesToken();
+            return client.GetAccesToken();
+        }
+
+        /// <summary>
         /// Unlike the password grant, this request carries no Basic client header.
         /// </summary>
         public AccesToken RequestAccesTokenWithRefreshToken(string url, string refreshToken)

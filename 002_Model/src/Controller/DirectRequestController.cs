@@ -32,6 +32,6 @@ public class DirectRequestController
         // Like GetRequest, this needs a logged-in client that already holds a token.
         var client = ClientStatic.getClient();
         var access_token = client.GetAccesToken().GetToken();
-        return Request.HttpRequestWithBody(HttpMethod.Get, url, access_token, body);
+        return Request.HttpRequestWithBody(HttpMethod.Post, url, access_token, body);
     }
 }

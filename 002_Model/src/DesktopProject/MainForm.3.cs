@@ -41,7 +41,7 @@ public partial class MainForm : Form
     private void rotaGetirToolStripMenuItem_Click(object sender, EventArgs e)
     {
         uretimTanımlarıController.urlEvents += WriteToTheTextBox;
-        var result = uretimTanımlarıController.GetOperations();
+        var result = uretimTanımlarıController.GetProductionRoutes();
         dynamic dataObject = JsonConvert.DeserializeObject<Model.Dtos.ProductionRoutesDto>(result);
         richTextBoxOutput.Text = JsonConvert.SerializeObject(dataObject, Formatting.Indented);
     }

@@ -14,23 +14,25 @@ namespace Utils
         {
             try
             {
-                UserInformationSection userSettings = new UserInformationSection();
+                /* read the configuration file */
+                var configFile = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None);
+
+                /* check the configuration file section that contains the "UserInformationSection" */
+                UserInformationSection userSettings = configFile.Sections["UserInformationSection"] as UserInformationSection;
+                if (userSettings == null)
+                {
+                    /* Create the section in the configuration file */
+                    userSettings = new UserInformationSection();
+                    configFile.Sections.Add("UserInformationSection", userSettings);
+                }
+
+                /* the saved section takes the new values */
                 userSettings.Url = url;
                 userSettings.UserName = name;
                 userSettings.Password = password;
                 userSettings.ClientId = id;
                 userSettings.ClientSecret = key;
                 userSettings.FirmNo = firmNo;
-
-                /* read the configuration file */
-                var configFile = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None);
-
-                /* check the configuration file section that contains the "UserInformationSection" */
-                if (configFile.Sections["UserInformationSection"] == null)
-                {
-                    /* Create the section in the configuration file */
-                    configFile.Sections.Add("UserInformationSection", userSettings);
-                }
 
                 /* referesh section and save */
                 userSettings.SectionInformation.ForceSave = true;

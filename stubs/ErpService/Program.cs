@@ -238,7 +238,8 @@ namespace ErpService
             string query;
             try
             {
-                query = JToken.Parse(body).Type == JTokenType.String ? (string)JToken.Parse(body) : null;
+                var statement = JToken.Parse(body);
+                query = statement.Type == JTokenType.String ? (string)statement : null;
             }
             catch (JsonReaderException)
             {

@@ -91,11 +91,15 @@ public class RuleTests
     }
 
     [Fact]
-    public void User_settings_read_back_what_was_written()
+    public void User_settings_read_back_what_was_written_without_the_secrets_in_plain_text()
     {
         UserConfig.WriteUser("user2", "password2", "http://127.0.0.1:32002", "id2", "secret2", 7);
         var saved = UserConfig.GetUserInformations();
         Assert.Equal(new[] { "user2", "password2", "http://127.0.0.1:32002", "id2", "secret2", "7" },
             new[] { saved.UserName, saved.Password, saved.Url, saved.ClientId, saved.ClientSecret, saved.FirmNo.ToString() });
+        string file = File.ReadAllText(System.Configuration.ConfigurationManager.OpenExeConfiguration(System.Configuration.ConfigurationUserLevel.None).FilePath);
+        Assert.Contains("user2", file);
+        Assert.DoesNotContain("password2", file);
+        Assert.DoesNotContain("secret2", file);
     }
 }

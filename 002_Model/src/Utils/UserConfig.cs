@@ -1,14 +1,17 @@
 using Config;
 using System;
 using System.Configuration;
+using System.Security.Cryptography;
+using System.Text;
 
 namespace Utils
 {
     public static class UserConfig
     {
         /// <summary>
-        /// Stores the credentials in a section of the executable's own config file. Only
-        /// ConfigurationErrorsException is caught; any other failure propagates.
+        /// Stores the credentials in a section of the executable's own config file, the password
+        /// and client secret encrypted for the current user. Only ConfigurationErrorsException is
+        /// caught; any other failure propagates.
         /// </summary>
         public static void WriteUser(string name, string password, string url, string id, string key, int firmNo)
         {
@@ -29,9 +32,9 @@ namespace Utils
                 /* the saved section takes the new values */
                 userSettings.Url = url;
                 userSettings.UserName = name;
-                userSettings.Password = password;
+                userSettings.Password = Protect(password);
                 userSettings.ClientId = id;
-                userSettings.ClientSecret = key;
+                userSettings.ClientSecret = Protect(key);
                 userSettings.FirmNo = firmNo;
 
                 /* referesh section and save */
@@ -48,7 +51,7 @@ namespace Utils
 
         /// <summary>
         /// Returns null on a configuration error. A missing section throws a plain Exception that
-        /// is not caught here.
+        /// is not caught here. The password and client secret come back decrypted.
         /// </summary>
         public static UserInformationSection GetUserInformations()
         {
@@ -63,6 +66,8 @@ namespace Utils
                     throw new Exception();
                 }
 
+                userInfo.Password = Unprotect(userInfo.Password);
+                userInfo.ClientSecret = Unprotect(userInfo.ClientSecret);
                 return userInfo;
             }
             catch (ConfigurationErrorsException cex)
@@ -70,5 +75,12 @@ namespace Utils
                 return null;
             }
         }
+
+        /// <summary>
+        /// Encrypts with the Windows data protection API for the current user, as Base64 text.
+        /// </summary>
+        static string Protect(string text) => Convert.ToBase64String(ProtectedData.Protect(Encoding.UTF8.GetBytes(text), null, DataProtectionScope.CurrentUser));
+
+        static string Unprotect(string text) => Encoding.UTF8.GetString(ProtectedData.Unprotect(Convert.FromBase64String(text), null, DataProtectionScope.CurrentUser));
     }
 }

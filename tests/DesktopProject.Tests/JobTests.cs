@@ -69,6 +69,8 @@ public class JobTests
     {
         session.CreateThenRead("malzemeKaydet", "malzemeGetir", "/api/v1/items/3", saves: 3);
         Assert.DoesNotContain("Meta", session.Output.Text);
+        // A controller with no address listener still sends its request.
+        Assert.Equal(3, (int)JObject.Parse(new MaterialController().GetMaterial())["INTERNAL_REFERENCE"]);
     }
 
     [Fact]
@@ -83,6 +85,7 @@ public class JobTests
     public void Projects_create_then_read()
     {
         session.CreateThenRead("projeEkle", "projeGetir", "/api/v1/projects/1");
+        Assert.Equal(1, (int)JObject.Parse(new ProjectController().GetProject())["INTERNAL_REFERENCE"]);
     }
 
     [Fact]
@@ -113,6 +116,7 @@ public class JobTests
         Assert.Equal("ROTA001", (string)JObject.Parse(session.Output.Text)["CODE"]);
         session.CreateThenRead("urunRecetesiKaydet", "urunRecetesiGetir", "/api/v1/Boms/4", saves: 4);
         session.CreateThenRead("uretimSabitiKaydet", "uretimSabitiGetir", "/api/v1/productionParameters/1");
+        Assert.Equal(3, (int)JObject.Parse(new ProductionDefinitionsController().GetOperations())["INTERNAL_REFERENCE"]);
     }
 
     [Fact]

@@ -29,12 +29,11 @@ public class FinanceController
     public event UrlEventHandler urlEvents;
 
     /// <summary>
-    /// The event is raised without a null check, so a handler must be attached before any request
-    /// method runs, or the call throws.
+    /// With no handler attached the event is not raised, and the request still goes out.
     /// </summary>
     public void SendUrl(string url)
     {
-        urlEvents(this, url);
+        urlEvents?.Invoke(this, url);
     }
 
     #endregion

@@ -17,12 +17,12 @@ namespace Controller
         public delegate void UrlEventHandler(object source, String args);
         public event UrlEventHandler urlEvents;
         /// <summary>
-        /// Raises urlEvents with no null check, so a listener must be subscribed before any request
-        /// method runs, or this throws NullReferenceException.
+        /// Raises urlEvents; with no listener subscribed nothing happens, and the request still
+        /// goes out.
         /// </summary>
         public void SendUrl(String url)
         {
-            urlEvents(this, url);
+            urlEvents?.Invoke(this, url);
         }
 
         #region importOperationSlips

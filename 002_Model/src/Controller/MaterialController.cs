@@ -17,11 +17,11 @@ namespace Controller
         public delegate void UrlEventHandler(object source, String args);
         public event UrlEventHandler urlEvents;
         /// <summary>
-        /// Throws NullReferenceException if no listener is subscribed to urlEvents.
+        /// Does nothing if no listener is subscribed to urlEvents.
         /// </summary>
         public void SendUrl(String url)
         {
-            urlEvents(this, url);
+            urlEvents?.Invoke(this, url);
         }
 
 

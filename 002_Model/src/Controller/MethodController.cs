@@ -19,8 +19,8 @@ namespace Controller
         public event UrlEventHandler urlEvents;
         public void SendUrl(String url)
         {
-            // Throws if nothing is subscribed to urlEvents.
-            urlEvents(this, url);
+            // Does nothing if nothing is subscribed to urlEvents.
+            urlEvents?.Invoke(this, url);
         }
 
 

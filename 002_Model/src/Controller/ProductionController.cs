@@ -19,9 +19,8 @@ class ProductionController
 
     public void SendUrl(string url)
     {
-        // Invoked without a null check, so calling any request method before a handler is attached
-        // to urlEvents throws a NullReferenceException.
-        urlEvents(this, url);
+        // Invoked only when a handler is attached, so a request method runs without one too.
+        urlEvents?.Invoke(this, url);
     }
 
     public string ChangeProdOrdPlnAmount()

@@ -19,9 +19,9 @@ class ProductionDefinitionsController
 
     public void SendUrl(string url)
     {
-        // Throws NullReferenceException when no handler is attached, and because each Set method
-        // reports the URL first, no request is sent in that case.
-        urlEvents(this, url);
+        // Does nothing when no handler is attached, so each Get and Set method still sends its
+        // request.
+        urlEvents?.Invoke(this, url);
     }
 
     public string GetOperations()

@@ -15,8 +15,8 @@ namespace Controller;
 
     public void SendUrl(string url)
     {
-        // Throws NullReferenceException when no handler is subscribed.
-        urlEvents(this, url);
+        // Does nothing when no handler is subscribed.
+        urlEvents?.Invoke(this, url);
     }
 
     public string GetProject()

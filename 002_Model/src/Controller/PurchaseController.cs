@@ -16,10 +16,9 @@ namespace Controller
 
         public void SendUrl(String url)
         {
-            // Raises urlEvents directly, so with no subscriber attached this throws
-            // NullReferenceException and the request that called SendUrl is never sent. Handlers
-            // run synchronously before the request goes out.
-            urlEvents(this, url);
+            // Raises urlEvents only when a subscriber is attached, so the request that called
+            // SendUrl is sent either way. Handlers run synchronously before the request goes out.
+            urlEvents?.Invoke(this, url);
         }
 
         public string GetPurchaseDispatch() {

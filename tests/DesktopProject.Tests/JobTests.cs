@@ -160,6 +160,6 @@ public class JobTests
     {
         foreach (var method in new[] { "DebtCloseFIFO", "DispatchBilling", "DoIntegration", "GetStockPrice", "OrderShipping", "SetDistOrderStatus", "OrderBilling" })
             session.CallsMethod(char.ToLower(method[0]) + method.Substring(1), method);
-        Assert.StartsWith("http://localhost:32001/api/v1/methods/OrderBilling/", session.UriBox.Text, StringComparison.Ordinal);
+        Assert.StartsWith(Session.Url + "/api/v1/methods/OrderBilling/", session.UriBox.Text, StringComparison.Ordinal);
     }
 }

@@ -5,11 +5,12 @@ namespace DesktopProject.Tests;
 /// <summary>
 /// Logs in once through the login window, against the service stand-in that tests/run.sh starts
 /// on port 32001 (ClientStatic keeps only the first client), and drives the main window that the
-/// login opens.
+/// login opens. It logs in at 127.0.0.1 rather than localhost, so a request that ignores the
+/// login's address shows.
 /// </summary>
 public class Session
 {
-    public const string Url = "http://localhost:32001";
+    public const string Url = "http://127.0.0.1:32001";
 
     public LoginForm LoginForm { get; } = new LoginForm();
     public MainForm MainForm { get; }

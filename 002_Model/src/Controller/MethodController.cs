@@ -87,8 +87,8 @@ namespace Controller
 
         #region order billing
         /// <summary>
-        /// Calls OrderBilling at the literal localhost URL below. Neither the client's URL nor
-        /// builder reaches the request.
+        /// Calls OrderBilling at the client's URL with the literal path below. builder does not
+        /// reach the request.
         /// </summary>
         public String OrderBilling()
         {
@@ -140,12 +140,12 @@ namespace Controller
 
 
 
-            // The path built from the variables is not used. Only the literal URL below is
-            // reported and requested.
+            // The path built from the variables is not used. Only the client's URL with the literal
+            // path below is reported and requested.
             builder.Path = $"/api/v1/methods/OrderBilling/{ficheType}/{orgOrTransFiche}/{FicheNoorOrederNo}/{ArpCode}/{billingType}/{billingPattern}/{specialCode}/{authorizeCode}/{description1}/{description2}/{convertOrClose}/{priceOrTotal}/{wantToTrans}/{isAllOrNot}/{cardType}/";
             // The escaped quotes place a literal '"' character in several path segments. The
             // string is sent without going through UriBuilder.
-            var stringsadsf = "http://localhost:32001/api/v1/methods/OrderBilling/4/~/0/\"/Açıklama 1/Açıklama 2/Açıklama 3/\"/\"/\"/true/7/true/0/true";
+            var stringsadsf = client.GetUrl() + "/api/v1/methods/OrderBilling/4/~/0/\"/Açıklama 1/Açıklama 2/Açıklama 3/\"/\"/\"/true/7/true/0/true";
  
             SendUrl(stringsadsf);
 

@@ -85,6 +85,8 @@ public class JobTests
     public void Projects_create_then_read()
     {
         session.CreateThenRead("projeEkle", "projeGetir", "/api/v1/projects/1");
+        var project = JObject.Parse(session.Output.Text);
+        Assert.True((DateTime)project["BEGIN_DATE"] < (DateTime)project["END_DATE"]);
         Assert.Equal(1, (int)JObject.Parse(new ProjectController().GetProject())["INTERNAL_REFERENCE"]);
     }
 

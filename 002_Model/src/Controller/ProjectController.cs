@@ -44,9 +44,9 @@ namespace Controller;
         SendUrl(url);
         var project = new ProjectDto();
         project.Code = "PROJ001";
-        // The start comes from the local clock on every run, while the end is fixed; once the
-        // clock passes the end date the project starts after it ends.
-        project.BegindeDate = DateTime.Now;
+        // Both dates are fixed like the rest of the sample record, so the project always starts
+        // before it ends.
+        project.BegindeDate = new DateTime(2022, 9, 1);
         project.EndDate = new DateTime(2022, 12, 1);
         string json = Newtonsoft.Json.JsonConvert.SerializeObject(project);
         var response = Request.HttpRequestWithBody(HttpMethod.Post, url, accessToken, json);

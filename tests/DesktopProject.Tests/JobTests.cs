@@ -54,8 +54,7 @@ public class JobTests
         session.UriBox.Text = Session.Url + "/api/v1/currencies";
         session.Output.Text = "{\"CODE\":\"EUR\"}";
         requestButton.PerformClick();
-        // The reply is shown as one JSON string.
-        var posted = JObject.Parse((string)JToken.Parse(session.Output.Text));
+        var posted = JObject.Parse(session.Output.Text);
         Assert.Equal("EUR", (string)posted["CODE"]);
 
         comboBox.SelectedIndex = 0;

@@ -276,9 +276,17 @@ namespace DesktopProject
                         // such as the previous response, is what gets posted.
                         string jsonData = this.richTextBoxOutput.Text;
                         string responseFromServer = directRequestController.PostRequest(uri, jsonData);
-                        // The response is serialized as a string, so the output is a single quoted
-                        // JSON string with escapes and not indented JSON.
-                        this.richTextBoxOutput.Text = JsonConvert.SerializeObject(responseFromServer, Formatting.Indented);
+                        try
+                        {
+                            // Parsed and re-indented like a GET reply.
+                            this.richTextBoxOutput.Text = JsonConvert.SerializeObject(JsonConvert.DeserializeObject(responseFromServer), Formatting.Indented);
+                        }
+                        catch (JsonReaderException)
+                        {
+                            // A reply that is not JSON, such as the message of a failed connection,
+                            // is shown as it is.
+                            this.richTextBoxOutput.Text = responseFromServer;
+                        }
                     }
                     catch (Exception ex)
                     {

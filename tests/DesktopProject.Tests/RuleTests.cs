@@ -69,9 +69,9 @@ public class RuleTests
     [Fact]
     public void IterateAndRemove_drops_meta_at_every_level_and_reshapes_values()
     {
-        var json = JsonConvert.DeserializeObject("{\"A\":1,\"Meta\":{\"href\":\"x\"},\"B\":{\"C\":\"d\",\"Meta\":{}},\"L\":[{\"E\":2,\"Meta\":{}},{\"E\":3}],\"S\":[{\"F\":true}]}");
+        var json = JsonConvert.DeserializeObject("{\"A\":1,\"Meta\":{\"href\":\"x\"},\"B\":{\"C\":\"d\",\"Meta\":{}},\"L\":[{\"E\":2,\"Meta\":{}},{\"E\":3}],\"S\":[{\"F\":true}],\"T\":[\"a\",4]}");
         var result = JsonUtil.IterateAndRemove(json, new Dictionary<string, object>(), "", "Meta");
-        Assert.Equal("[{\"A\":\"1\",\"B\":{\"C\":\"d\"},\"L\":[{\"E\":\"2\"},{\"E\":\"3\"}],\"S\":{\"F\":\"True\"}}]", JsonConvert.SerializeObject(result));
+        Assert.Equal("[{\"A\":\"1\",\"B\":{\"C\":\"d\"},\"L\":[{\"E\":\"2\"},{\"E\":\"3\"}],\"S\":{\"F\":\"True\"},\"T\":[\"a\",\"4\"]}]", JsonConvert.SerializeObject(result));
     }
 
     class Record

@@ -9,7 +9,8 @@ public class JsonUtil
     /// <summary>
     /// Recursive walk that rebuilds a JToken as plain dictionaries and lists. Objects come back as
     /// a one-element list, arrays as a list of per-element results, and scalars return null after
-    /// writing their string value into toBuild under lastAdded.
+    /// writing their string value into toBuild under lastAdded. An array with scalar elements
+    /// likewise writes the list of its element values into toBuild and returns null.
     /// </summary>
     public static List<Dictionary<string, object>> IterateAndRemove(
     dynamic variable,
@@ -71,13 +72,21 @@ public class JsonUtil
             // The placeholder key is dropped before the elements are walked.
             toBuild.Remove(lastAdded);
 
+            List<object> values = new List<object>();
             foreach (dynamic element in variable)
             {
                 List<Dictionary<string, object>>? ret = IterateAndRemove(element, toBuild, lastAdded, toRemove);
-                // Each element's result is taken at index zero, so an element that returns null
-                // makes this throw.
-                ss.Add(ret.ElementAt(0));
+                // An object element's result is taken at index zero; a scalar element returns null
+                // after writing its value into toBuild, and that value is taken from there.
+                values.Add(ret == null ? toBuild[lastAdded] : ret.ElementAt(0));
+                if (ret != null)
+                    ss.Add(ret.ElementAt(0));
                 Console.WriteLine("--------!!!!!!!!!!!!!!!!!!!!!!!!!!!--------------");
+            }
+            if (values.Count > ss.Count)
+            {
+                toBuild[lastAdded] = values;
+                return null;
             }
             return ss;
         }

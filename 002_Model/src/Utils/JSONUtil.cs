@@ -33,7 +33,7 @@ public class JsonUtil
                 if (element.Name.ToString() == toRemove)
                 {
                     Console.WriteLine("EŞLEŞME VAR !!!!!");
-                    variable.Remove("Meta");
+                    variable.Remove(toRemove);
                 }
                 else
                 {

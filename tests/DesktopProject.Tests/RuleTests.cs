@@ -49,6 +49,17 @@ public class RuleTests
     }
 
     [Fact]
+    public void Client_takes_a_given_token_and_refuses_a_null_one()
+    {
+        var client = new Client("id", "secret", "user", "password", 5, "http://localhost:32001");
+        var token = new AccesToken("access", "refresh", "2026-12-14T00:00:00Z", "2026-12-14T01:00:00Z");
+        client.setAccesToken(token);
+        Assert.Same(token, client.GetAccesToken());
+        Assert.Throws<NullReferenceException>(() => client.setAccesToken(null));
+        Assert.Same(token, client.GetAccesToken());
+    }
+
+    [Fact]
     public void Expired_token_is_refused_by_GetToken()
     {
         var token = new AccesToken("access", "refresh", "2026-12-14T00:00:00Z", "2026-12-14T01:00:00Z");

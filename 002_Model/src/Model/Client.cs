@@ -96,7 +96,7 @@ namespace Model
         
         public void setAccesToken(AccesToken accesToken)
         {
-            if (accessToken == null) throw new NullReferenceException("Token is null");
+            if (accesToken == null) throw new NullReferenceException("Token is null");
             this.accessToken = accesToken;
         }
 

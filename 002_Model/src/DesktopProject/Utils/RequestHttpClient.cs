@@ -1,5 +1,6 @@
 using System;
 using System.Net.Http;
+using System.Net.Http.Headers;
 using System.Text;
 using System.Threading.Tasks;
 
@@ -22,7 +23,10 @@ public static class RequestHttpClient
             // The body is sent as UTF-8 JSON, so callers must pass text that is already
             // serialized.
             var httpContent = new StringContent(body, Encoding.UTF8, "application/json");
-            var httpResponse = await client.PostAsync(url, httpContent);
+            // Sent with the given method and the bearer token.
+            var request = new HttpRequestMessage(reqType, url) { Content = httpContent };
+            request.Headers.Authorization = new AuthenticationHeaderValue("Bearer", accessToken);
+            var httpResponse = await client.SendAsync(request);
             var responseBody = await httpResponse.Content.ReadAsStringAsync();
             return responseBody;
         }
@@ -40,7 +44,9 @@ public static class RequestHttpClient
     {
         try
         {
-            var httpResponse = await client.GetAsync(url);
+            var request = new HttpRequestMessage(reqType, url);
+            request.Headers.Authorization = new AuthenticationHeaderValue("Bearer", accessToken);
+            var httpResponse = await client.SendAsync(request);
             var responseBody = await httpResponse.Content.ReadAsStringAsync();
             return responseBody;
         }

@@ -403,8 +403,8 @@ namespace Controller
             itemsimportDistributionSlips.SrvDistType = "";
             itemsimportDistributionSlips.SrvInvLineNr = "";
 
-            // The peg-line object is filled in here, but only pegLines is attached to the
-            // distribution line below.
+            // The peg-line object is filled in here and placed in pegLines, which is attached to
+            // the distribution line below.
             var pegLines = new PegLinesImportDistributionSlips();
             var itemsImportDistributionSlipsPegLines = new ItemsImportDistributionSlipsPegLines();
             
@@ -415,9 +415,9 @@ namespace Controller
             itemsImportDistributionSlipsPegLines.ItemCode = "";
             itemsImportDistributionSlipsPegLines.ImpPrice = "";
             itemsImportDistributionSlipsPegLines.DistTotal = "";
+            pegLines.itemsImportDistributionSlipsPegLines = new[] { itemsImportDistributionSlipsPegLines };
 
-            // The line's PegLines holds the pegLines wrapper, so its JSON shape comes from that
-            // wrapper's defaults.
+            // The line's PegLines holds the pegLines wrapper with its one peg line.
             itemsimportDistributionSlips.PegLines = pegLines;
 
 

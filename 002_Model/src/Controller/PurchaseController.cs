@@ -109,11 +109,9 @@ namespace Controller
             itemPurchaseDispatch2.TcXRate = 10.00;
             itemPurchaseDispatch2.RcXRate = 9.00;
             itemPurchaseDispatch2.DiscountRate = 10.00;
-            // These two assignments write to the first item again, not to itemPurchaseDispatch2,
-            // so the second line goes out without a salesman or project code; the first item's
-            // values stay "CODE1" and "~".
-            itemPurchaseDispatch.SalemanCode = "CODE1";
-            itemPurchaseDispatch.ProjectCode = "~";
+            // The second line carries the same salesman and project codes as the first.
+            itemPurchaseDispatch2.SalemanCode = "CODE1";
+            itemPurchaseDispatch2.ProjectCode = "~";
 
             ItemPurchaseDispatch[] itemsPurchaseDispatches = { itemPurchaseDispatch, itemPurchaseDispatch2 };
 

@@ -424,10 +424,9 @@ namespace Controller
             Item_2.TcXRate = 10.02;
             Item_2.RcXRate = 9.12;
             Item_2.DiscountRate = 25;
-            // These two assignments write Item_1 again with the values it already holds, so Item_2
-            // is sent without a salesman or project code.
-            Item_1.SalemanCode = "CODE1";
-            Item_1.ProjectCode = "~";
+            // The discount line carries the same salesman and project codes as the goods line.
+            Item_2.SalemanCode = "CODE1";
+            Item_2.ProjectCode = "~";
 
             ItemSalesDispatch[] items_ = new ItemSalesDispatch[] { Item_1, Item_2 };
             Transactions_.items = items_;
@@ -542,8 +541,7 @@ namespace Controller
             Item.ExpenseDistr = 211.86;
             Item.UnitCode = "ADET";
             Item.UnitConv1 = 1;
-            // UnitConv1 is set twice; UnitConv2 is never assigned on this line.
-            Item.UnitConv1 = 1;
+            Item.UnitConv2 = 1;
             Item.VatIncluded = 1;
             Item.VatRate = 18;
             Item.VatAmount = 762.72;

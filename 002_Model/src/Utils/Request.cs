@@ -56,6 +56,7 @@ namespace Utils
                     StreamReader stream = new StreamReader(res.GetResponseStream());
 
                     returnBody = stream.ReadToEnd();
+                    res.Close();
                 }
             }
             catch (Exception ex)
@@ -79,11 +80,10 @@ namespace Utils
                 webrequest.ContentType = "application/json";
                 webrequest.Accept = "application/json";
 
-                // A fresh collection replaces all headers, so only Authorization travels in this
-                // collection besides the typed properties set above.
+                // Authorization is added to the headers that the typed properties above have set.
                 WebHeaderCollection webHeaderCollection = new WebHeaderCollection();
                 webHeaderCollection["Authorization"] = "Bearer " + accessToken;
-                webrequest.Headers = webHeaderCollection;
+                webrequest.Headers.Add(webHeaderCollection);
                 
 
                 string body = null;

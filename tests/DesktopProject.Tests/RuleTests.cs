@@ -20,7 +20,7 @@ public class RuleTests
     [InlineData("http://example.org:80", false)]
     [InlineData("http://localhost", false)]
     [InlineData("http://localhost:0", false)]
-    [InlineData("http://localhost:65535", false)]
+    [InlineData("http://localhost:65536", false)]
     [InlineData("http://localhost:port", false)]
     public void Login_address_check_wants_protocol_host_and_port(string url, bool valid)
     {

@@ -44,8 +44,8 @@ namespace Model.Builders
         }
         public RestUrlBuilder SetPort(int port) //portu ise buradan ayarlayabilirsiniz
         {
-            // Accepts 0 through 65534; 0 passes here but is then refused by BuildUrlString.
-            if (0 > port || port >= 65535)
+            // Accepts 0 through 65535; 0 passes here but is then refused by BuildUrlString.
+            if (0 > port || port > 65535)
             {
                 throw new Exception("port 1 ile 65535 bir sayı olmalıdır");
             }
@@ -58,7 +58,8 @@ namespace Model.Builders
             if (protocol is null) { throw new Exception("lütfen geçerliliği olan bir protokol girin"); }
             // A port never set is also 0, so this check catches an unset port.
             if (port.Equals(0)) { throw new Exception("lütfen geçerliliği olan bir port girin"); }
-            var host = $"{protocol}://{HostIp}:{port}";
+            // An IPv6 address goes in brackets, so that its colons are not read as the port's.
+            var host = HostIp.Contains(":") ? $"{protocol}://[{HostIp}]:{port}" : $"{protocol}://{HostIp}:{port}";
             return host;
         }
         public RestUrlBuilder GetCopyInstace()

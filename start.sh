@@ -12,7 +12,7 @@ mono stubs/ErpService/bin/Release/net48/ErpService.exe --port 32001 \
 service=$!
 trap 'kill $service' EXIT
 
-program=(mono 002_Model/bin/Release/net48/DesktopProject.exe)
+program=(mono DesktopProject/bin/Release/net48/DesktopProject.exe)
 if [ -z "${DISPLAY:-}" ]; then
     program=(xvfb-run -a "${program[@]}")
 fi

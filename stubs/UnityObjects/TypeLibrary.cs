@@ -1,5 +1,5 @@
 // Stand-in for the part of the ERP's COM type library that the interop files in
-// 001_UnityObjects/src refer to but do not declare. The type library can't be had here, so these
+// UnityObjects/src refer to but do not declare. The type library can't be had here, so these
 // are bare declarations: each coclass interface derives from its I-interface, and none carries a
 // member, since no file calls one.
 namespace UnityObjects

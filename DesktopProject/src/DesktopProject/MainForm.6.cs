@@ -1,7 +1,0 @@
-using System.Windows.Forms;
-
-namespace DesktopProject;
-
-public partial class MainForm : Form
-{
-}

@@ -35,7 +35,7 @@ public class JobTests
         string first = ClientStatic.getClient().GetAccesToken().GetToken();
         authenticationController.RefreshToken();
         string refreshed = ClientStatic.getClient().GetAccesToken().GetToken();
-        authenticationController.GetTokenhCurrentClient();
+        authenticationController.GetTokenForCurrentClient();
         string again = ClientStatic.getClient().GetAccesToken().GetToken();
 
         Assert.Equal(3, new[] { first, refreshed, again }.Distinct().Count());

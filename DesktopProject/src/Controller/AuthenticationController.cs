@@ -37,7 +37,7 @@ class AuthenticationController
     /// Requests a fresh access token for the stored client, and throws when no client has been
     /// stored by a login.
     /// </summary>
-    public void GetTokenhCurrentClient()
+    public void GetTokenForCurrentClient()
     {
         Client client = ClientStatic.getClient();
         if (client != null)

@@ -145,13 +145,13 @@ namespace Controller
             builder.Path = $"/api/v1/methods/OrderBilling/{ficheType}/{orgOrTransFiche}/{FicheNoorOrederNo}/{ArpCode}/{billingType}/{billingPattern}/{specialCode}/{authorizeCode}/{description1}/{description2}/{convertOrClose}/{priceOrTotal}/{wantToTrans}/{isAllOrNot}/{cardType}/";
             // The escaped quotes place a literal '"' character in several path segments. The
             // string is sent without going through UriBuilder.
-            var stringsadsf = client.GetUrl() + "/api/v1/methods/OrderBilling/4/~/0/\"/Açıklama 1/Açıklama 2/Açıklama 3/\"/\"/\"/true/7/true/0/true";
+            var url = client.GetUrl() + "/api/v1/methods/OrderBilling/4/~/0/\"/Açıklama 1/Açıklama 2/Açıklama 3/\"/\"/\"/true/7/true/0/true";
  
-            SendUrl(stringsadsf);
+            SendUrl(url);
 
             return Utils.Request.HttpRequest(
                 HttpMethod.Get,
-                stringsadsf,
+                url,
                 token
             );
         }

@@ -46,7 +46,7 @@ namespace Controller;
         project.Code = "PROJ001";
         // Both dates are fixed like the rest of the sample record, so the project always starts
         // before it ends.
-        project.BegindeDate = new DateTime(2022, 9, 1);
+        project.BeginDate = new DateTime(2022, 9, 1);
         project.EndDate = new DateTime(2022, 12, 1);
         string json = Newtonsoft.Json.JsonConvert.SerializeObject(project);
         var response = Request.HttpRequestWithBody(HttpMethod.Post, url, accessToken, json);

@@ -518,7 +518,7 @@ namespace Controller
 
             //SI Transactions
 
-            TransactionSalesInvoice STranasctions = new TransactionSalesInvoice();
+            TransactionSalesInvoice STransactions = new TransactionSalesInvoice();
 
             // Single goods line: Quantity 5 times Price 1000 gives Total 5000.
             ItemSalesInvioce Item = new ItemSalesInvioce();
@@ -566,9 +566,9 @@ namespace Controller
             Item.MasterDef = "H001";
 
             ItemSalesInvioce[] items_ = new ItemSalesInvioce[] { Item };
-            STranasctions.itemsSalesInvoice = items_;
+            STransactions.itemsSalesInvoice = items_;
 
-            SInvoice.Transactions = STranasctions;
+            SInvoice.Transactions = STransactions;
 
             SInvoice.FrgTypeCode = "5";
             SInvoice.ProjectCode = "PROJ001";

@@ -41,8 +41,8 @@ namespace DesktopProject
         CloudConnectController cloudConnectController;
 
         /// <summary>
-        /// Static, so it is shared by every MainForm instance; statickAssigner is the only writer
-        /// shown here.
+        /// Static, so it is shared by every MainForm instance; SetUrlOfTheLastRequest is the only
+        /// writer shown here.
         /// </summary>
         static string UrlOfTheLastRequest;
 
@@ -200,8 +200,8 @@ namespace DesktopProject
         /// Stores the given text as the last request URL; assigns a static, so it can be called
         /// without a form instance.
         /// </summary>
-        public static void statickAssigner(string msg) {
-            UrlOfTheLastRequest = msg;
+        public static void SetUrlOfTheLastRequest(string url) {
+            UrlOfTheLastRequest = url;
         }
 
         /// <summary>
@@ -209,7 +209,7 @@ namespace DesktopProject
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void Form2_Load(object sender, EventArgs e)
+        private void MainForm_Load(object sender, EventArgs e)
         {
             // response ekranı için boyut ayarlanıyor
             this.richTextBoxOutput.Height = (int)(panel2.Height / 1.5);
@@ -252,7 +252,7 @@ namespace DesktopProject
         {
             try
             {
-                authenticationController.GetTokenhCurrentClient();
+                authenticationController.GetTokenForCurrentClient();
                 MessageBox.Show("Başarıyla yeniden giriş yapıldı");
             }
             catch (Exception ex)

@@ -14,11 +14,11 @@ namespace Service
     /// </summary>
     public class AuthenticationService : IAuthenticationService
     {
-        readonly string AuthEndndPoint = "/api/v1/token";
+        readonly string AuthEndPoint = "/api/v1/token";
        
         public AccesToken RequestAccesToken(string url, string userName, string password, string firmNr, string clientId, string clientSecret)
         {
-            url += AuthEndndPoint;
+            url += AuthEndPoint;
             try
             {
                 HttpWebRequest webrequest = (WebRequest.Create(new Uri(url))) as HttpWebRequest;
@@ -79,7 +79,7 @@ namespace Service
         /// </summary>
         public AccesToken RequestAccesTokenWithRefreshToken(string url, string refreshToken)
         {
-            url += AuthEndndPoint;
+            url += AuthEndPoint;
             try
             {
                 HttpWebRequest webrequest = (WebRequest.Create(new Uri(url))) as HttpWebRequest;

@@ -19,16 +19,16 @@ public class JsonUtil
     string toRemove
     )
     {
-        Dictionary<string, object> tt = new Dictionary<string, object>();
-        List<Dictionary<string, object>> ss = new List<Dictionary<string, object>>();
+        Dictionary<string, object> objectMap = new Dictionary<string, object>();
+        List<Dictionary<string, object>> results = new List<Dictionary<string, object>>();
         if (variable.GetType() == typeof(JObject)) // Obje tipi
         {
             // loops through the object
-            dynamic? test = JsonConvert.DeserializeObject(JsonConvert.SerializeObject(variable));
+            dynamic? copy = JsonConvert.DeserializeObject(JsonConvert.SerializeObject(variable));
 
             // Iterates a serialize/deserialize copy, so removing from variable inside the loop
             // does not change the collection being enumerated.
-            foreach (dynamic element in test)
+            foreach (dynamic element in copy)
             {
                 if (element.Name.ToString() == toRemove)
                 {
@@ -41,24 +41,24 @@ public class JsonUtil
 
                     // The key is added with null first so a scalar child can fill it in through
                     // toBuild; a duplicate key would make Add throw.
-                    tt.Add(element.Name.ToString(), null);
-                    List<Dictionary<string, object>> status = IterateAndRemove(element.Value, tt, element.Name.ToString(), toRemove);
+                    objectMap.Add(element.Name.ToString(), null);
+                    List<Dictionary<string, object>> childResult = IterateAndRemove(element.Value, objectMap, element.Name.ToString(), toRemove);
 
-                    if (status != null)
+                    if (childResult != null)
                     {
                         // A single-element result is stored unwrapped, so a one-item array and a
                         // nested object look the same.
-                        if (status.Count == 1)
+                        if (childResult.Count == 1)
                         {
-                            tt[element.Name.ToString()] = status.ElementAt(0);
+                            objectMap[element.Name.ToString()] = childResult.ElementAt(0);
                         }
                         else
                         {
-                            tt[element.Name.ToString()] = status;
+                            objectMap[element.Name.ToString()] = childResult;
                         }
 
                         Console.WriteLine("MAPE EKLENDİ");
-                        Console.WriteLine(string.Join(", ", tt.Select(pair => $"{pair.Key} => {pair.Value}")));
+                        Console.WriteLine(string.Join(", ", objectMap.Select(pair => $"{pair.Key} => {pair.Value}")));
                     }
                 }
             }
@@ -80,15 +80,15 @@ public class JsonUtil
                 // after writing its value into toBuild, and that value is taken from there.
                 values.Add(ret == null ? toBuild[lastAdded] : ret.ElementAt(0));
                 if (ret != null)
-                    ss.Add(ret.ElementAt(0));
+                    results.Add(ret.ElementAt(0));
                 Console.WriteLine("--------!!!!!!!!!!!!!!!!!!!!!!!!!!!--------------");
             }
-            if (values.Count > ss.Count)
+            if (values.Count > results.Count)
             {
                 toBuild[lastAdded] = values;
                 return null;
             }
-            return ss;
+            return results;
         }
         else if (variable.GetType() == typeof(JValue))
         {
@@ -96,7 +96,7 @@ public class JsonUtil
             toBuild[lastAdded] = variable.ToString();
             return null;
         }
-        ss.Add(tt);
-        return ss;
+        results.Add(objectMap);
+        return results;
     }
 }

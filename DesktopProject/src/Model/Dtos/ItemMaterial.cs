@@ -8,12 +8,8 @@ namespace Model.Dtos
     /// </summary>
     public class ItemMaterial
     {
-        /// <summary>
-        /// The member name differs from the key; serialization follows the attribute, so this
-        /// carries UNIT_CODE.
-        /// </summary>
         [JsonProperty("UNIT_CODE")]
-        public string CombLotUnits { get; set; }
+        public string UnitCode { get; set; }
 
         [JsonProperty("USEF_MTRLCLASS")]
         public int UsefMtrClass { get; set; }
@@ -28,19 +24,19 @@ namespace Model.Dtos
         public double ConvFact1 { get; set; }
 
         [JsonProperty("CONV_FACT2")]
-        public double ConvvFact2 { get; set; }
+        public double ConvFact2 { get; set; }
 
         [JsonProperty("EXT_ACC_FLAGS")]
         public int ExtAccFlags { get; set; }
 
-        public ItemMaterial(string combLotUnits, int usefMtrClass, int usefPurchclas, int usefSalesclas, double convFact1, double convvFact2, int extAccFlags)
+        public ItemMaterial(string unitCode, int usefMtrClass, int usefPurchclas, int usefSalesclas, double convFact1, double convFact2, int extAccFlags)
         {
-            CombLotUnits = combLotUnits;
+            UnitCode = unitCode;
             UsefMtrClass = usefMtrClass;
             UsefPurchclas = usefPurchclas;
             UsefSalesclas = usefSalesclas;
             ConvFact1 = convFact1;
-            ConvvFact2 = convvFact2;
+            ConvFact2 = convFact2;
             ExtAccFlags = extAccFlags;
         }
 

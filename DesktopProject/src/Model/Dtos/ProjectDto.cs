@@ -9,7 +9,7 @@ namespace Model.Dtos
     public class ProjectDto
     {
         [JsonProperty("BEGIN_DATE")]
-        public DateTime BegindeDate;
+        public DateTime BeginDate;
         [JsonProperty("END_DATE")] 
         public DateTime EndDate;
         /// <summary>

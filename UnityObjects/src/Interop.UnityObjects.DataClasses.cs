@@ -6,13 +6,13 @@ namespace UnityObjects
     /// <summary>
     /// DataExtensionsClass is the creatable coclass for the DataExtensions collection. ComImport
     /// means the runtime activates the COM object by the GUID below, and every extern member is
-    /// forwarded to it, so no method here has a managed body. ClassInterface 0 (None) stops the
+    /// forwarded to it, so no method here has a managed body. ClassInterface None stops the
     /// runtime generating a class interface, so callers must reach members through the implemented
-    /// interfaces. TypeLibType 2 marks the coclass as creatable.
+    /// interfaces. TypeLibType FCanCreate marks the coclass as creatable.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.GuidAttribute("6AD0328D-0999-49D2-A345-57B4524B5930")]
-    [System.Runtime.InteropServices.ClassInterfaceAttribute(((short)(0)))]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public class DataExtensionsClass : DataExtensions, IDataExtensions
     {
@@ -47,8 +47,8 @@ namespace UnityObjects
     /// DataFieldsClass is the creatable coclass for a record's DataFields collection. It offers
     /// lookup by index, by name, and by database field name.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
-    [System.Runtime.InteropServices.ClassInterfaceAttribute(((short)(0)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.GuidAttribute("8FD8FA53-5196-448A-AEFD-6589FDB69618")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public class DataFieldsClass : DataFields, IDataFields
@@ -118,11 +118,11 @@ namespace UnityObjects
     /// default member for reflection and late-bound access, so an indexed expression on the object
     /// resolves through its field collection.
     /// </summary>
-    [System.Runtime.InteropServices.ClassInterfaceAttribute(((short)(0)))]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("6ED990A5-8D16-4750-828F-AE256B3D2696")]
     [System.Reflection.DefaultMemberAttribute("DataFields")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     public class DataClass : Data, IData
     {
         
@@ -303,11 +303,11 @@ namespace UnityObjects
         public virtual extern string GetRelevantCampaigns();
         
         /// <summary>
-        /// TypeLibFunc 64 (FHidden) hides this method from type library browsers. It remains
+        /// TypeLibFunc FHidden hides this method from type library browsers. It remains
         /// callable from code.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.InteropServices.DispIdAttribute(305)]
         public virtual extern bool ApplyCampaignSpecific([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string refList);
         
@@ -334,8 +334,8 @@ namespace UnityObjects
     /// <summary>
     /// DatasClass is a collection of Data records. Items can be added and then all posted together.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
-    [System.Runtime.InteropServices.ClassInterfaceAttribute(((short)(0)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.GuidAttribute("24888B68-27AD-4C6F-9BA2-FA8ABDB40247")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public class DatasClass : Datas, IDatas
@@ -376,10 +376,10 @@ namespace UnityObjects
     /// DepartmentClass wraps one department. Post and Delete take no reference, so they act on the
     /// object itself.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.GuidAttribute("50DA121B-C733-432C-84AD-0971335179A7")]
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.ClassInterfaceAttribute(((short)(0)))]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class DepartmentClass : Department, IDepartment
     {
         
@@ -400,9 +400,9 @@ namespace UnityObjects
     /// DepartmentsClass is the department collection. It uses the shared collection DispIds, plus
     /// NewDepartment and Refresh.
     /// </summary>
-    [System.Runtime.InteropServices.ClassInterfaceAttribute(((short)(0)))]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.GuidAttribute("1FD80422-69EB-4185-BEDC-682099E07930")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public class DepartmentsClass : Departments, IDepartments
     {
@@ -443,10 +443,10 @@ namespace UnityObjects
     /// DivisionClass wraps one division. Its Post and Delete use DispIds 21 and 22, unlike
     /// Department's 4 and 5, so the two classes cannot share dispatch numbers.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.GuidAttribute("5A2FC532-C4BC-4765-BA0C-8B9AA6D0A8DD")]
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.ClassInterfaceAttribute(((short)(0)))]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class DivisionClass : Division, IDivision
     {
         
@@ -464,9 +464,9 @@ namespace UnityObjects
     /// DivisionsClass is the division collection and mirrors DepartmentsClass.
     /// </summary>
     [System.Runtime.InteropServices.GuidAttribute("FCF860FB-2C59-4D64-933E-0E56626ADA0D")]
-    [System.Runtime.InteropServices.ClassInterfaceAttribute(((short)(0)))]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     public class DivisionsClass : Divisions, IDivisions
     {
         

@@ -7,12 +7,12 @@ namespace UnityObjects
     using System.Security.Permissions;
     
     /// <summary>
-    /// TypeLibType 0x1040 marks the interface as dispatchable and dual, so calls are routed by
-    /// DispId; the DispIds here must match the type library, and renumbering one sends the call to
-    /// a different member. DefaultMember makes DataFields the target of late-bound default access
+    /// TypeLibType FDispatchable | FDual marks the interface as dispatchable and dual, so calls are
+    /// routed by DispId; the DispIds here must match the type library, and renumbering one sends the
+    /// call to a different member. DefaultMember makes DataFields the target of late-bound default access
     /// on a record.
     /// </summary>
-    [ComImport, Guid("44674094-1CE2-4E84-B5CE-4B161FE2E0C4"), TypeLibType(((short) 0x1040)), DefaultMember("DataFields")]
+    [ComImport, Guid("44674094-1CE2-4E84-B5CE-4B161FE2E0C4"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual), DefaultMember("DataFields")]
     public interface IData : ICollectionItem
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(1)]
@@ -75,10 +75,10 @@ namespace UnityObjects
         [return: MarshalAs(UnmanagedType.BStr)]
         string GetRelevantCampaigns();
         /// <summary>
-        /// TypeLibFunc 0x40 flags this method as hidden in the type library, so object browsers do
-        /// not list it, but it remains callable by DispId.
+        /// TypeLibFunc FHidden flags this method as hidden in the type library, so object browsers
+        /// do not list it, but it remains callable by DispId.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x131), TypeLibFunc(0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x131), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         bool ApplyCampaignSpecific([In, MarshalAs(UnmanagedType.BStr)] string refList);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x133)]
         bool ImportImage([In, MarshalAs(UnmanagedType.BStr)] string ImgPath, [In] byte Indx);
@@ -93,7 +93,7 @@ namespace UnityObjects
         bool ImportBase64EncodedImage([In, MarshalAs(UnmanagedType.BStr)] string base64EncodedImage, [In] byte imageType, [In] byte Indx);
     }
 
-    [ComImport, Guid("99C9FEF8-3955-4DDE-AB6A-6C4D4B8CD017"), TypeLibType(((short) 0x1040))]
+    [ComImport, Guid("99C9FEF8-3955-4DDE-AB6A-6C4D4B8CD017"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IDataExtensions : ICollection
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x1f7)]
@@ -109,7 +109,7 @@ namespace UnityObjects
         DataExtension get_Item([In] int index);
     }
 
-    [ComImport, Guid("003D3D54-160F-4CA3-9065-88A91CC24CA0"), TypeLibType(((short) 0x1040))]
+    [ComImport, Guid("003D3D54-160F-4CA3-9065-88A91CC24CA0"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IDataFields : ICollection
     {
         /// <summary>
@@ -145,7 +145,7 @@ namespace UnityObjects
         bool SetFieldValue([In, MarshalAs(UnmanagedType.BStr)] string fieldName, [In, MarshalAs(UnmanagedType.Struct)] object fieldValue);
     }
 
-    [ComImport, Guid("FB33FAC2-F175-4D6C-B57D-AEC5C761C4E3"), TypeLibType(((short) 0x1040))]
+    [ComImport, Guid("FB33FAC2-F175-4D6C-B57D-AEC5C761C4E3"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IDatas : ICollection
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x1f7)]
@@ -165,7 +165,7 @@ namespace UnityObjects
         bool PostAll();
     }
 
-    [ComImport, Guid("62D294C9-3AB5-4F92-83C6-0B70EAFFDD56"), TypeLibType(((short) 0x1040))]
+    [ComImport, Guid("62D294C9-3AB5-4F92-83C6-0B70EAFFDD56"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IDepartment : ICollectionItem
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(4)]
@@ -174,7 +174,7 @@ namespace UnityObjects
         bool Delete();
     }
 
-    [ComImport, Guid("DE532402-A907-482F-B475-83387B45891C"), TypeLibType(((short) 0x1040))]
+    [ComImport, Guid("DE532402-A907-482F-B475-83387B45891C"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IDepartments : ICollection
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x1f7)]
@@ -198,7 +198,7 @@ namespace UnityObjects
         void Refresh();
     }
 
-    [ComImport, Guid("E82A3C32-35BB-429C-AED2-3457D659668D"), TypeLibType(((short) 0x1040))]
+    [ComImport, Guid("E82A3C32-35BB-429C-AED2-3457D659668D"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IDivision : ICollectionItem
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x15)]
@@ -207,7 +207,7 @@ namespace UnityObjects
         bool Delete();
     }
 
-    [ComImport, Guid("172582AE-B02D-46F6-969F-A4B10862E792"), TypeLibType(((short) 0x1040))]
+    [ComImport, Guid("172582AE-B02D-46F6-969F-A4B10862E792"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IDivisions : ICollection
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x1f7)]
@@ -228,7 +228,7 @@ namespace UnityObjects
         void Refresh();
     }
 
-    [ComImport, Guid("BF4700FB-D9D9-4E3C-96D1-214578B90B8A"), TypeLibType(((short) 0x1040))]
+    [ComImport, Guid("BF4700FB-D9D9-4E3C-96D1-214578B90B8A"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IERPApplication
     {
         /// <summary>
@@ -265,7 +265,7 @@ namespace UnityObjects
         string GetQueueList([In, MarshalAs(UnmanagedType.BStr)] string queueIdFilter, [In, MarshalAs(UnmanagedType.BStr)] string statusFilter, [In, MarshalAs(UnmanagedType.BStr)] string resultFilter);
     }
 
-    [ComImport, Guid("E35A6447-5428-4728-96FE-A0E2EC45EF4C"), TypeLibType(((short) 0x1040))]
+    [ComImport, Guid("E35A6447-5428-4728-96FE-A0E2EC45EF4C"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IEntegCodes
     {
         /// <summary>
@@ -276,7 +276,7 @@ namespace UnityObjects
         EntegCodes GetBinaryAccFilter([In] int lref);
     }
 
-    [ComImport, Guid("8C011D49-F5B6-4C52-8D66-55F58F100F34"), TypeLibType(((short) 0x1040))]
+    [ComImport, Guid("8C011D49-F5B6-4C52-8D66-55F58F100F34"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IExtensionFields : ICollection
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x1f7)]

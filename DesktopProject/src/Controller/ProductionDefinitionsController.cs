@@ -69,16 +69,16 @@ class ProductionDefinitionsController
         itemsOperations.BegDate = new DateTime(2022, 1, 1);
         // The time fields are sent exactly as written, with no unit conversion in this method.
         itemsOperations.FixedSetupTime = 16777216;
-        itemsOperations.BatchQuantity = Convert.ToDouble(1);
+        itemsOperations.BatchQuantity = 1;
         itemsOperations.RunTime = 327680;
         itemsOperations.TransBatchTime = 655360;
-        itemsOperations.WaitBatchOty = Convert.ToDouble(1);
+        itemsOperations.WaitBatchOty = 1;
         itemsOperations.WaitBatchTime = 1638400;
         itemsOperations.InspTime = 0;
         itemsOperations.QueTime = 0;
         itemsOperations.HeadTime = 2621440;
         itemsOperations.TailTime = 0;
-        itemsOperations.UsagePer = Convert.ToDouble(100);
+        itemsOperations.UsagePer = 100;
         itemsOperations.Priority = 1;
 
         // laborReqs is never attached to operations, so it is not part of the serialized body.
@@ -203,8 +203,8 @@ class ProductionDefinitionsController
         bomsDto.RevRecordStatus = 1;
         bomsDto.RecStatus = 1;
         bomsDto.RevDataReference = 2;
-        bomsDto.QtyDepDuration = Convert.ToDouble(30);
-        bomsDto.QtyIndepDuration = Convert.ToDouble(20);
+        bomsDto.QtyDepDuration = 30;
+        bomsDto.QtyIndepDuration = 20;
         bomsDto.MpCode = "4";
         // The route code matches the Code set in SetProductionRoutes, so that route must exist on
         // the server before this BOM is posted.
@@ -221,7 +221,7 @@ class ProductionDefinitionsController
         items1.LineType = 4;
         items1.LineNo = 1;
         items1.UomRef = 23;
-        items1.Amount = Convert.ToDouble(2);
+        items1.Amount = 2;
         items1.InvenNo = -1;
         items1.UnitSetCode = "05";
         items1.Formula = "2";
@@ -235,11 +235,11 @@ class ProductionDefinitionsController
         item2.InternalReference = 4;
         item2.LineNo = 2;
         item2.UomRef = 23;
-        item2.UsRef = Convert.ToDouble(5);
-        item2.UInfo1 = Convert.ToDouble(1);
-        item2.UInfo2 = Convert.ToDouble(1);
-        item2.Amount = Convert.ToDouble(4);
-        item2.Scalable = Convert.ToDouble(1);
+        item2.UsRef = 5;
+        item2.UInfo1 = 1;
+        item2.UInfo2 = 1;
+        item2.Amount = 4;
+        item2.Scalable = 1;
         item2.InvenNo = -1;
         item2.Engineering = 1;
         item2.Production = 1;
@@ -292,7 +292,7 @@ class ProductionDefinitionsController
         prodParamDto.FirmNo = 1;
         prodParamDto.Code = "C_1";
         prodParamDto.Name = "TESTT";
-        prodParamDto.ParamDefault = Convert.ToDouble(0);
+        prodParamDto.ParamDefault = 0;
         prodParamDto.CreatedBy = 0;
         // The DateTime(long) constructor takes ticks, not a year: 1857 ticks is 0.0001857 seconds
         // after midnight on 0001-01-01, and 1996 below is likewise a tick count.

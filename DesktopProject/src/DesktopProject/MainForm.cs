@@ -338,8 +338,7 @@ namespace DesktopProject
         {
             // The same repeated subscription applies here as in the get handler.
             materialController.urlEvents += WriteToTheTextBox;
-            // The cast throws if SetMaterial returns anything that is not a string.
-            string json = (string)materialController.SetMaterial();
+            string json = materialController.SetMaterial();
             dynamic result = JsonConvert.DeserializeObject(json);
             // Null members are dropped only from the displayed text; the response itself is not
             // changed.

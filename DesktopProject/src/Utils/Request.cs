@@ -49,7 +49,7 @@ namespace Utils
 
                 if (res == null)
                 {
-                    returnBody = ex.Message.ToString();
+                    returnBody = ex.Message;
                 }
                 else
                 {
@@ -61,7 +61,7 @@ namespace Utils
             }
             catch (Exception ex)
             {
-                returnBody = ex.Message.ToString();
+                returnBody = ex.Message;
             }
 
             return returnBody;

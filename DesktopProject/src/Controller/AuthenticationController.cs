@@ -74,8 +74,7 @@ class AuthenticationController
     {
         try
         {
-            var urlString = url;
-            var urlSplitProtocol = urlString.Split(new[] { "://" }, StringSplitOptions.None);
+            var urlSplitProtocol = url.Split(new[] { "://" }, StringSplitOptions.None);
             var urlsplitIpPort = urlSplitProtocol[1].Split(':');
 
             var urlBuilder = new Model.Builders.RestUrlBuilder();

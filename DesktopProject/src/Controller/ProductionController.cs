@@ -39,8 +39,7 @@ class ProductionController
             builder.Path = "api/v1/productions/ChangeProdOrdPlnAmount/1/1/1";
         var url = builder.ToString();
         SendUrl(url);
-        var response = Request.HttpRequest(HttpMethod.Get, url, accessToken);
-        return response;
+        return Request.HttpRequest(HttpMethod.Get, url, accessToken);
     }
 
     public string ChangePOAndWOStatus()
@@ -62,8 +61,7 @@ class ProductionController
         builder.Path = "api/v1/productions/ChangePOAndWOStatus/1/0/1/true/2";
         var url = builder.ToString();
         SendUrl(url);
-        var response = Request.HttpRequest(HttpMethod.Get, url, accessToken);
-        return response;
+        return Request.HttpRequest(HttpMethod.Get, url, accessToken);
     }
 
     public string ChangeWSInWorkOrder()
@@ -79,8 +77,7 @@ class ProductionController
         builder.Path = "api/v1/productions/ChangeWSInWorkOrder/1 - 0001/işistas";
         var url = builder.ToString();
         SendUrl(url);
-        var response = Request.HttpRequest(HttpMethod.Get, url, accessToken);
-        return response;
+        return Request.HttpRequest(HttpMethod.Get, url, accessToken);
     }
 
     public string FastRealizeFicheGenerate()
@@ -105,8 +102,7 @@ class ProductionController
         builder.Path = "api/v1/productions/FastRealizeFicheGenerate/10/5/1/23/1/false/01.09.2022/22";
         var url = builder.ToString();
         SendUrl(url);
-        var response = Request.HttpRequest(HttpMethod.Get, url, accessToken);
-        return response;
+        return Request.HttpRequest(HttpMethod.Get, url, accessToken);
     }
 
 
@@ -135,8 +131,7 @@ class ProductionController
             "api/v1/productions/ProdOrderAutomaticGenerate/5/4/2/2022-09-07/0/2/2022-09-07/~/23/true";
         var url = builder.ToString();
         SendUrl(url);
-        var response = Request.HttpRequest(HttpMethod.Get, url, accessToken);
-        return response;
+        return Request.HttpRequest(HttpMethod.Get, url, accessToken);
     }
 
     public string ProdOrderGenerateWithOrdLine()
@@ -166,8 +161,7 @@ class ProductionController
             "api/v1/productions/ProdOrderGenerateWithOrdLine/5/4/2/2022-09-07/0/2/2022-09-07/~/23/1/true/true";
         var url = builder.ToString();
         SendUrl(url);
-        var response = Request.HttpRequest(HttpMethod.Get, url, accessToken);
-        return response;
+        return Request.HttpRequest(HttpMethod.Get, url, accessToken);
     }
 
     public string FastRealizeFicheGenerateForWOrder()
@@ -189,8 +183,7 @@ class ProductionController
         builder.Path = "api/v1/productions/FastRealizeFicheGenerateForWOrder/10/5/1/23/1/false/0";
         var url = builder.ToString();
         SendUrl(url);
-        var response = Request.HttpRequest(HttpMethod.Get, url, accessToken);
-        return response;
+        return Request.HttpRequest(HttpMethod.Get, url, accessToken);
     }
 
     public string UpdateProdOrdRevision()
@@ -211,8 +204,7 @@ class ProductionController
         
         var url = builder.ToString();
         SendUrl(url);
-        var response = Request.HttpRequest(HttpMethod.Get, url, accessToken);
-        return response;
+        return Request.HttpRequest(HttpMethod.Get, url, accessToken);
     }
 
 
@@ -237,7 +229,6 @@ class ProductionController
             "api/v1/productions/AddStopTransForAWOrd/17/1/132516097/16777216/132516098/33554432";
         var url = builder.ToString();
         SendUrl(url);
-        var response = Request.HttpRequest(HttpMethod.Get, url, accessToken);
-        return response;
+        return Request.HttpRequest(HttpMethod.Get, url, accessToken);
     }
 }

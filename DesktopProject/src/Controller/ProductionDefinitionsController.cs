@@ -36,8 +36,7 @@ class ProductionDefinitionsController
         builder.Query = "expandlevel=simple";
         var url = builder.ToString();
         SendUrl(url);
-        var response = Request.HttpRequest(HttpMethod.Get, url, accessToken);
-        return response;
+        return Request.HttpRequest(HttpMethod.Get, url, accessToken);
     }
 
     /// <summary>
@@ -100,8 +99,7 @@ class ProductionDefinitionsController
         string json = JsonConvert.SerializeObject(operations);
 
 
-        var response = Request.HttpRequestWithBody(HttpMethod.Post, url, accessToken, json);
-        return response;
+        return Request.HttpRequestWithBody(HttpMethod.Post, url, accessToken, json);
     }
 
 
@@ -115,8 +113,7 @@ class ProductionDefinitionsController
         builder.Query = "expandlevel=simple";
         var url = builder.ToString();
         SendUrl(url);
-        var response = Request.HttpRequest(HttpMethod.Get, url, accessToken);
-        return response;
+        return Request.HttpRequest(HttpMethod.Get, url, accessToken);
     }
 
     public string SetProductionRoutes()
@@ -164,8 +161,7 @@ class ProductionDefinitionsController
         string json = JsonConvert.SerializeObject(productionRoutes);
 
 
-        var response = Request.HttpRequestWithBody(HttpMethod.Post, url, accessToken, json);
-        return response;
+        return Request.HttpRequestWithBody(HttpMethod.Post, url, accessToken, json);
     }
 
 
@@ -179,8 +175,7 @@ class ProductionDefinitionsController
         builder.Query = "expandlevel=simple";
         var url = builder.ToString();
         SendUrl(url);
-        var response = Request.HttpRequest(HttpMethod.Get, url, accessToken);
-        return response;
+        return Request.HttpRequest(HttpMethod.Get, url, accessToken);
     }
 
     public string SetBoms()
@@ -258,8 +253,7 @@ class ProductionDefinitionsController
         string json = JsonConvert.SerializeObject(bomsDto);
 
 
-        var response = Request.HttpRequestWithBody(HttpMethod.Post, url, accessToken, json);
-        return response;
+        return Request.HttpRequestWithBody(HttpMethod.Post, url, accessToken, json);
     }
 
 
@@ -273,8 +267,7 @@ class ProductionDefinitionsController
         builder.Query = "expandlevel=simple";
         var url = builder.ToString();
         SendUrl(url);
-        var response = Request.HttpRequest(HttpMethod.Get, url, accessToken);
-        return response;
+        return Request.HttpRequest(HttpMethod.Get, url, accessToken);
     }
 
     public string SetProductionParameters()
@@ -314,7 +307,6 @@ class ProductionDefinitionsController
         string json = JsonConvert.SerializeObject(prodParamDto);
 
 
-        var response = Request.HttpRequestWithBody(HttpMethod.Post, url, accessToken, json);
-        return response;
+        return Request.HttpRequestWithBody(HttpMethod.Post, url, accessToken, json);
     }
 }

@@ -29,8 +29,7 @@ namespace Controller;
         builder.Query = "expandlevel=simple";
         var url = builder.ToString();
         SendUrl(url);
-        var response = Request.HttpRequest(HttpMethod.Get, url, accessToken);
-        return response;
+        return Request.HttpRequest(HttpMethod.Get, url, accessToken);
     }
 
     public string SetProject()
@@ -49,7 +48,6 @@ namespace Controller;
         project.BeginDate = new DateTime(2022, 9, 1);
         project.EndDate = new DateTime(2022, 12, 1);
         string json = Newtonsoft.Json.JsonConvert.SerializeObject(project);
-        var response = Request.HttpRequestWithBody(HttpMethod.Post, url, accessToken, json);
-        return response;
+        return Request.HttpRequestWithBody(HttpMethod.Post, url, accessToken, json);
     }
 }

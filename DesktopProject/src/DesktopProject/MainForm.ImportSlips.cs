@@ -34,9 +34,7 @@ namespace DesktopProject
             // Deserializing into ExportMovementSlipsDto keeps only the fields that DTO declares,
             // so response properties it does not map are dropped from the output.
             var objectParams = JsonConvert.DeserializeObject<ExportMovementSlipsDto>(jsonParams);
-            string data = JsonConvert.SerializeObject(objectParams, Formatting.Indented);
-
-            richTextBoxOutput.Text = data;
+            richTextBoxOutput.Text = JsonConvert.SerializeObject(objectParams, Formatting.Indented);
         }
         private void malzemeDolaşımFişiKaydetToolStripMenuItem_Click(object sender, EventArgs e)
         {
@@ -55,9 +53,7 @@ namespace DesktopProject
             // ImportDistributionSlipsDto decides which fields appear. Unmapped response fields are
             // discarded and nulls are still written.
             var objectParams = JsonConvert.DeserializeObject<ImportDistributionSlipsDto>(jsonParams);
-            string data = JsonConvert.SerializeObject(objectParams, Formatting.Indented);
-
-            richTextBoxOutput.Text = data;
+            richTextBoxOutput.Text = JsonConvert.SerializeObject(objectParams, Formatting.Indented);
         }
         private void dağıtımFişiKaydetToolStripMenuItem_Click(object sender, EventArgs e)
         {
@@ -76,9 +72,7 @@ namespace DesktopProject
             // The same rule applies: only members of ExportNationalizationSlipsDto survive the
             // round trip, with nulls kept.
             var objectParams = JsonConvert.DeserializeObject<ExportNationalizationSlipsDto>(jsonParams);
-            string data = JsonConvert.SerializeObject(objectParams, Formatting.Indented);
-
-            richTextBoxOutput.Text = data;
+            richTextBoxOutput.Text = JsonConvert.SerializeObject(objectParams, Formatting.Indented);
         }
         private void millileştirmeFişiKaydetToolStripMenuItem_Click(object sender, EventArgs e)
         {
@@ -118,9 +112,7 @@ namespace DesktopProject
             // members still appear as null.
             var objectParams = JsonConvert.DeserializeObject<SalesDispatchDto>(jsonParams);
 
-            string data = JsonConvert.SerializeObject(objectParams, Formatting.Indented);
-
-            richTextBoxOutput.Text = data;
+            richTextBoxOutput.Text = JsonConvert.SerializeObject(objectParams, Formatting.Indented);
         }
 
         private void satışİrsaliyesiOluşturToolStripMenuItem_Click(object sender, EventArgs e)
@@ -145,9 +137,7 @@ namespace DesktopProject
             // reach the text box, and null members are left out through IgnoreNulls.
             var objectParamsInvoice = JsonConvert.DeserializeObject<SalesInvoiceDto>(jsonParams);
 
-            string data = JsonConvert.SerializeObject(objectParamsInvoice, Formatting.Indented, IgnoreNulls);
-           
-            richTextBoxOutput.Text = data;
+            richTextBoxOutput.Text = JsonConvert.SerializeObject(objectParamsInvoice, Formatting.Indented, IgnoreNulls);
         }
 
     }

@@ -93,64 +93,55 @@ public partial class MainForm : Form
     private void changeProdOrdPlnAmountToolStripMenuItem_Click(object sender, EventArgs e)
     {
         uretimController.urlEvents += WriteToTheTextBox;
-        var result = uretimController.ChangeProdOrdPlnAmount();
-        richTextBoxOutput.Text = result;
+        richTextBoxOutput.Text = uretimController.ChangeProdOrdPlnAmount();
     }
 
     private void changePOAndWOStatusToolStripMenuItem_Click(object sender, EventArgs e)
     {
         uretimController.urlEvents += WriteToTheTextBox;
-        var result = uretimController.ChangePOAndWOStatus();
-        richTextBoxOutput.Text = result;
+        richTextBoxOutput.Text = uretimController.ChangePOAndWOStatus();
     }
 
     private void changeWSInWorkOrderToolStripMenuItem_Click(object sender, EventArgs e)
     {
         uretimController.urlEvents += WriteToTheTextBox;
-        var result = uretimController.ChangeWSInWorkOrder();
-        richTextBoxOutput.Text = result;
+        richTextBoxOutput.Text = uretimController.ChangeWSInWorkOrder();
     }
 
     private void fastRealizeFicheGenerateToolStripMenuItem_Click(object sender, EventArgs e)
     {
         uretimController.urlEvents += WriteToTheTextBox;
-        var result = uretimController.FastRealizeFicheGenerate();
-        richTextBoxOutput.Text = result;
+        richTextBoxOutput.Text = uretimController.FastRealizeFicheGenerate();
     }
 
     private void fastRealizeFicheGenerateForWOrderToolStripMenuItem_Click(object sender, EventArgs e)
     {
         uretimController.urlEvents += WriteToTheTextBox;
-        var result = uretimController.FastRealizeFicheGenerateForWOrder();
-        richTextBoxOutput.Text = result;
+        richTextBoxOutput.Text = uretimController.FastRealizeFicheGenerateForWOrder();
     }
 
     private void updateProdOrdRevisionToolStripMenuItem_Click(object sender, EventArgs e)
     {
         uretimController.urlEvents += WriteToTheTextBox;
-        var result = uretimController.UpdateProdOrdRevision();
-        richTextBoxOutput.Text = result;
+        richTextBoxOutput.Text = uretimController.UpdateProdOrdRevision();
     }
 
     private void addStopTransForAWOrdToolStripMenuItem_Click(object sender, EventArgs e)
     {
         uretimController.urlEvents += WriteToTheTextBox;
-        var result = uretimController.AddStopTransForAWOrd();
-        richTextBoxOutput.Text = result;
+        richTextBoxOutput.Text = uretimController.AddStopTransForAWOrd();
     }
 
     private void prodOrderAutomaticGenerateToolStripMenuItem_Click(object sender, EventArgs e)
     {
         uretimController.urlEvents += WriteToTheTextBox;
-        var result = uretimController.ProdOrderAutomaticGenerate();
-        richTextBoxOutput.Text = result;
+        richTextBoxOutput.Text = uretimController.ProdOrderAutomaticGenerate();
     }
 
     private void prodOrderGenerateWithOrdLineToolStripMenuItem_Click(object sender, EventArgs e)
     {
         uretimController.urlEvents += WriteToTheTextBox;
-        var result = uretimController.ProdOrderGenerateWithOrdLine();
-        richTextBoxOutput.Text = result;
+        richTextBoxOutput.Text = uretimController.ProdOrderGenerateWithOrdLine();
     }
 
     /// <summary>

@@ -29,8 +29,7 @@ namespace DesktopProject
             // Unlike the create handlers, this reply goes through PurchaseDispatchDto, so only
             // members that type maps are shown; extra server fields are dropped.
             PurchaseDispatchDto dispatchDto = JsonConvert.DeserializeObject<PurchaseDispatchDto>(response);
-            string serializedPrettyJson = JsonConvert.SerializeObject(dispatchDto, Newtonsoft.Json.Formatting.Indented, IgnoreNulls);
-            richTextBoxOutput.Text = serializedPrettyJson;
+            richTextBoxOutput.Text = JsonConvert.SerializeObject(dispatchDto, Newtonsoft.Json.Formatting.Indented, IgnoreNulls);
         }
 
         private void alımİrsaliyesiOluşturToolStripMenuItem_Click(object sender, EventArgs e)
@@ -48,8 +47,7 @@ namespace DesktopProject
             // Mapping to PurchaseInvoiceDto limits the output to that type's members; a reply that
             // does not fit the DTO throws here before anything is displayed.
             PurchaseInvoiceDto invoiceDto = JsonConvert.DeserializeObject<PurchaseInvoiceDto>(response);
-            string serializedPrettyJson = JsonConvert.SerializeObject(invoiceDto, Newtonsoft.Json.Formatting.Indented, IgnoreNulls);
-            richTextBoxOutput.Text = serializedPrettyJson;
+            richTextBoxOutput.Text = JsonConvert.SerializeObject(invoiceDto, Newtonsoft.Json.Formatting.Indented, IgnoreNulls);
         }
 
         private void alımFaturasıOluşturToolStripMenuItem_Click(object sender, EventArgs e)
@@ -65,43 +63,37 @@ namespace DesktopProject
             cloudConnectController.urlEvents += WriteToTheTextBox;
             // The e-document replies are shown exactly as returned, without parsing or indenting,
             // so a non-JSON reply still appears unchanged.
-            string response = cloudConnectController.SendRecvEInvoiceDocuments();
-            richTextBoxOutput.Text = response;
+            richTextBoxOutput.Text = cloudConnectController.SendRecvEInvoiceDocuments();
         }
 
         private void eİrsaliyeDökümanıAlVeGetirToolStripMenuItem_Click(object sender, EventArgs e)
         {
             cloudConnectController.urlEvents += WriteToTheTextBox;
-            string response = cloudConnectController.SendRecvEDispatchDocuments();
-            richTextBoxOutput.Text = response;
+            richTextBoxOutput.Text = cloudConnectController.SendRecvEDispatchDocuments();
         }
 
         private void eArşivDökümanıGönderToolStripMenuItem_Click(object sender, EventArgs e)
         {
             cloudConnectController.urlEvents += WriteToTheTextBox;
-            string response = cloudConnectController.SendEArchiveDocuments();
-            richTextBoxOutput.Text = response;
+            richTextBoxOutput.Text = cloudConnectController.SendEArchiveDocuments();
         }
 
         private void eDökümanDurumuGüncelleToolStripMenuItem_Click(object sender, EventArgs e)
         {
             cloudConnectController.urlEvents += WriteToTheTextBox;
-            string response = cloudConnectController.UpdateEDocumentStatus();
-            richTextBoxOutput.Text = response;
+            richTextBoxOutput.Text = cloudConnectController.UpdateEDocumentStatus();
         }
 
         private void eDökümanİçeriğiGetirToolStripMenuItem_Click(object sender, EventArgs e)
         {
             cloudConnectController.urlEvents += WriteToTheTextBox;
-            string response = cloudConnectController.GetEDocumentContent();
-            richTextBoxOutput.Text = response;
+            richTextBoxOutput.Text = cloudConnectController.GetEDocumentContent();
         }
 
         private void eDökümanKaydetToolStripMenuItem_Click(object sender, EventArgs e)
         {
             cloudConnectController.urlEvents += WriteToTheTextBox;
-            string response = cloudConnectController.SaveEDocument();
-            richTextBoxOutput.Text = response;
+            richTextBoxOutput.Text = cloudConnectController.SaveEDocument();
         }
 
         private void satınAlmaSiparişiGetirToolStripMenuItem_Click(object sender, EventArgs e)
@@ -117,8 +109,7 @@ namespace DesktopProject
             var data = JsonUtil.IterateAndRemove(dynamicResponse, result, "", "Meta");
             // No IgnoreNulls settings are passed here, so null values kept by IterateAndRemove
             // appear in the output, unlike the other fetch handlers.
-            string result2 = JsonConvert.SerializeObject(data, Newtonsoft.Json.Formatting.Indented);
-            richTextBoxOutput.Text = result2;
+            richTextBoxOutput.Text = JsonConvert.SerializeObject(data, Newtonsoft.Json.Formatting.Indented);
         }
 
 
@@ -133,8 +124,7 @@ namespace DesktopProject
         private void müstahsilMakbuzuGönderToolStripMenuItem_Click(object sender, EventArgs e)
         {
             cloudConnectController.urlEvents += WriteToTheTextBox;
-            string response = cloudConnectController.SendESEPreceiptDocuments();
-            richTextBoxOutput.Text = response;
+            richTextBoxOutput.Text = cloudConnectController.SendESEPreceiptDocuments();
         }
 
         private void debtCloseFIFOToolStripMenuItem_Click(object sender, EventArgs e)
@@ -142,50 +132,43 @@ namespace DesktopProject
             // methodController replies are displayed raw, like the e-document calls; the handler
             // subscription piles up in the same way on each click.
             methodController.urlEvents += WriteToTheTextBox;
-            string response = methodController.DebtCloseFIFO();
-            richTextBoxOutput.Text = response;
+            richTextBoxOutput.Text = methodController.DebtCloseFIFO();
         }
 
         private void dispatchBillingToolStripMenuItem_Click(object sender, EventArgs e)
         {
             methodController.urlEvents += WriteToTheTextBox;
-            string response = methodController.DispatchBilling();
-            richTextBoxOutput.Text = response;
+            richTextBoxOutput.Text = methodController.DispatchBilling();
         }
 
         private void doIntegrationToolStripMenuItem_Click(object sender, EventArgs e)
         {
             methodController.urlEvents += WriteToTheTextBox;
-            string response = methodController.DoIntegration();
-            richTextBoxOutput.Text = response;
+            richTextBoxOutput.Text = methodController.DoIntegration();
         }
 
         private void getStockPriceToolStripMenuItem_Click(object sender, EventArgs e)
         {
             methodController.urlEvents += WriteToTheTextBox;
-            string response = methodController.GetStockPrice();
-            richTextBoxOutput.Text = response;
+            richTextBoxOutput.Text = methodController.GetStockPrice();
         }
 
         private void orderBillingToolStripMenuItem_Click(object sender, EventArgs e)
         {
             methodController.urlEvents += WriteToTheTextBox;
-            string response = methodController.OrderBilling();
-            richTextBoxOutput.Text = response;
+            richTextBoxOutput.Text = methodController.OrderBilling();
         }
 
         private void orderShippingToolStripMenuItem_Click(object sender, EventArgs e)
         {
             methodController.urlEvents += WriteToTheTextBox;
-            string response = methodController.OrderShipping();
-            richTextBoxOutput.Text = response;
+            richTextBoxOutput.Text = methodController.OrderShipping();
         }
 
         private void setDistOrderStatusToolStripMenuItem_Click(object sender, EventArgs e)
         {
             methodController.urlEvents += WriteToTheTextBox;
-            string response = methodController.SetDistOrderStatus();
-            richTextBoxOutput.Text = response;
+            richTextBoxOutput.Text = methodController.SetDistOrderStatus();
         }
 
         protected override void Dispose(bool disposing)

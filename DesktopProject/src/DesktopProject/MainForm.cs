@@ -330,8 +330,7 @@ namespace DesktopProject
             // Removes Meta nodes from the dynamic result before display, because IgnoreMeta does
             // not apply to untyped JSON.
             dynamic ignoredNodesResult = JsonUtil.IterateAndRemove(result, dictionary, "", "Meta");
-            string text = JsonConvert.SerializeObject(ignoredNodesResult, Formatting.Indented);
-            this.richTextBoxOutput.Text = text;
+            this.richTextBoxOutput.Text = JsonConvert.SerializeObject(ignoredNodesResult, Formatting.Indented);
         }
 
         private void malzemeKaydetToolStripMenuItem_Click(object sender, EventArgs e)
@@ -352,8 +351,7 @@ namespace DesktopProject
             // Goes through the ArpsDto type, so JSON fields the DTO lacks are lost from the
             // displayed output.
             ArpsDto result = JsonConvert.DeserializeObject<ArpsDto>(json);
-            string resultx = JsonConvert.SerializeObject(result, Formatting.Indented);
-            this.richTextBoxOutput.Text = resultx;
+            this.richTextBoxOutput.Text = JsonConvert.SerializeObject(result, Formatting.Indented);
         }
     }
 }

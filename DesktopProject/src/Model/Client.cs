@@ -80,7 +80,7 @@ namespace Model
         public void setAccesToken()
         {
             string url = this.url + "/api/v1/token";
-            string accessToken = this.requestAccessToken(url, user.UserName, user.Password, firmNo.ToString());
+            this.requestAccessToken(url, user.UserName, user.Password, firmNo.ToString());
         }
 
         /// <summary>

@@ -14,8 +14,7 @@ namespace Model
         {
             try
             {
-                string BaseUrl = logoRestUrlBuilder.BuildUrlString();
-                this.BaseUrl = BaseUrl;
+                this.BaseUrl = logoRestUrlBuilder.BuildUrlString();
             }
             catch
             {

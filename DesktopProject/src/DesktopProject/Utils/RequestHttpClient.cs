@@ -27,8 +27,7 @@ public static class RequestHttpClient
             var request = new HttpRequestMessage(reqType, url) { Content = httpContent };
             request.Headers.Authorization = new AuthenticationHeaderValue("Bearer", accessToken);
             var httpResponse = await client.SendAsync(request);
-            var responseBody = await httpResponse.Content.ReadAsStringAsync();
-            return responseBody;
+            return await httpResponse.Content.ReadAsStringAsync();
         }
         catch (HttpRequestException e)
         {
@@ -47,8 +46,7 @@ public static class RequestHttpClient
             var request = new HttpRequestMessage(reqType, url);
             request.Headers.Authorization = new AuthenticationHeaderValue("Bearer", accessToken);
             var httpResponse = await client.SendAsync(request);
-            var responseBody = await httpResponse.Content.ReadAsStringAsync();
-            return responseBody;
+            return await httpResponse.Content.ReadAsStringAsync();
         }
         catch (HttpRequestException e)
         {

@@ -45,7 +45,7 @@ namespace Model.Builders
         public RestUrlBuilder SetPort(int port) //portu ise buradan ayarlayabilirsiniz
         {
             // Accepts 0 through 65535; 0 passes here but is then refused by BuildUrlString.
-            if (0 > port || port > 65535)
+            if (IPEndPoint.MinPort > port || port > IPEndPoint.MaxPort)
             {
                 throw new Exception("port 1 ile 65535 bir sayı olmalıdır");
             }

@@ -38,17 +38,17 @@ namespace Controller
 
             /*
              * 
-                個1. ficheType
-                個2. OrgOrTransFiche
-                個3. FicheNoorOrederNo
-                個4.ArpCode
-                個5.billingType
-                個6.billingPattern
-                個7.specialCode
-                個8.authorizeCode
-                個9.description1
-                個10.description2
-                個11,12,13,14
+                1. ficheType
+                2. OrgOrTransFiche
+                3. FicheNoorOrederNo
+                4.ArpCode
+                5.billingType
+                6.billingPattern
+                7.specialCode
+                8.authorizeCode
+                9.description1
+                10.description2
+                11,12,13,14
             */
             long ficheType = 30; //Fatura
             string orgOrTransFiche = "~";
@@ -98,19 +98,19 @@ namespace Controller
 
             /*
 
-                個1.orderType
-                個2.orgOrTransFiche
-                個3.FicheNoorOrederNo
-                個4.ArpCode
-                個5.billingType
-                個6.billingPattern
-                個7.specialCode
-                個8.authorizeCode
-                個9.description1
-                個10.description2
-                個11,12,13,14
-                個15.isAllOrNot
-                個16.CardType
+                1.orderType
+                2.orgOrTransFiche
+                3.FicheNoorOrederNo
+                4.ArpCode
+                5.billingType
+                6.billingPattern
+                7.specialCode
+                8.authorizeCode
+                9.description1
+                10.description2
+                11,12,13,14
+                15.isAllOrNot
+                16.CardType
 
             */
             long ficheType = 4; //Sipariş
@@ -216,10 +216,10 @@ namespace Controller
 
             /*
 
-                個1.integrationType
-                個2.integrationDirection
-                個3.updateDoc
-                個4.updatePending
+                1.integrationType
+                2.integrationDirection
+                3.updateDoc
+                4.updatePending
 
              */
 
@@ -261,17 +261,17 @@ namespace Controller
 
             /*
              *
-                個1.stockAmount
-                個2.billingType
-                個3.purchaseSaleList
-                個4.priceLimit
-                個5.costingMethod
-                個6.priceType
-                個7.decimal
-                個8.selectPriceSchemaType
-                個9.materialID
-                個10.branchNo
-                個11.isOnlyMe
+                1.stockAmount
+                2.billingType
+                3.purchaseSaleList
+                4.priceLimit
+                5.costingMethod
+                6.priceType
+                7.decimal
+                8.selectPriceSchemaType
+                9.materialID
+                10.branchNo
+                11.isOnlyMe
             
              */
 
@@ -320,9 +320,9 @@ namespace Controller
 
             /*
              *
-                個1.fifoPolicy
-                個2.startDate
-                個3.endDate
+                1.fifoPolicy
+                2.startDate
+                3.endDate
             
              */
 
@@ -363,9 +363,9 @@ namespace Controller
 
             /*
              *
-                個1.Integer getDistOrderRef
-                個2.Integer getDistOrderStatus
-                個3.DateTime getDelReqDate
+                1.Integer getDistOrderRef
+                2.Integer getDistOrderStatus
+                3.DateTime getDelReqDate
             
              */
 
@@ -405,17 +405,17 @@ namespace Controller
 
             /*
              *
-                個1.stockAmount=5
-                個2.multipPriceFinder = 0
-                個3.clCard = 132516097
-                個4.onlyCurrencyList = 0
-                個5.dataSiteId = 0
-                個6.priceType = 8
-                個7.dec = 2
-                個8.costingMethod = 4
-                個9.priceSchemaType = 0
-                個10.material_id = "0000000000000004"
-                個11.branchNo = ""
+                1.stockAmount=5
+                2.multipPriceFinder = 0
+                3.clCard = 132516097
+                4.onlyCurrencyList = 0
+                5.dataSiteId = 0
+                6.priceType = 8
+                7.dec = 2
+                8.costingMethod = 4
+                9.priceSchemaType = 0
+                10.material_id = "0000000000000004"
+                11.branchNo = ""
              
              */
 

@@ -59,7 +59,8 @@ namespace Model.Builders
             // A port never set is also 0, so this check catches an unset port.
             if (port.Equals(0)) { throw new Exception("lütfen geçerliliği olan bir port girin"); }
             // An IPv6 address goes in brackets, so that its colons are not read as the port's.
-            return HostIp.Contains(":") ? $"{protocol}://[{HostIp}]:{port}" : $"{protocol}://{HostIp}:{port}";
+            var host = HostIp.Contains(":") ? $"[{HostIp}]" : HostIp;
+            return $"{protocol}://{host}:{port}";
         }
         public RestUrlBuilder GetCopyInstace()
         {
